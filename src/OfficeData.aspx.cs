@@ -8,8 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.SessionState;
-using Petlog.Data;
-using PetLog_Library;
 
 
 

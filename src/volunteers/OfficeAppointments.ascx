@@ -1,0 +1,2 @@
+<%@ Control Language="C#" %>
+<h1>Office appointments</h1>
